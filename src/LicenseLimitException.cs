@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace PELDEBEX.ServerCluster.License
+{
+    /// <summary>
+    /// Subclass of LicenseException; a catch on the base also catches this one.
+    /// </summary>
+    [Serializable]
+    public class LicenseLimitException : LicenseException
+    {
+        public LicenseLimitException() : base() { }
+        public LicenseLimitException(string message) : base(message) { }
+        public LicenseLimitException(string message, Exception inner) : base(message, inner) { }
+
+        /// <summary>
+        /// Deserialization constructor, needed for the exception to cross serialization boundaries.
+        /// </summary>
+        public LicenseLimitException(
+            SerializationInfo info,
+            StreamingContext context)
+            : base(info, context) { }
+    }
+}
