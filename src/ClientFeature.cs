@@ -84,7 +84,7 @@ namespace PELDEBEX.ServerCluster.License
         /// Mixed overloads let a ClientFeature compare against an object without a cast; they fall
         /// back to Equals(object).
         /// </summary>
-        public static bool operator ==(ClientFeature obj1, Object obj2)
+        public static bool operator ==(ClientFeature obj1, object obj2)
         {
             if (object.ReferenceEquals(obj1, obj2))
             {
@@ -97,12 +97,12 @@ namespace PELDEBEX.ServerCluster.License
             return obj1.Equals(obj2);
         }
 
-        public static bool operator !=(ClientFeature obj1, Object obj2)
+        public static bool operator !=(ClientFeature obj1, object obj2)
         {
             return !(obj1 == obj2);
         }
 
-        public static bool operator ==(Object obj1, ClientFeature obj2)
+        public static bool operator ==(object obj1, ClientFeature obj2)
         {
             if (object.ReferenceEquals(obj1, obj2))
             {
@@ -115,7 +115,7 @@ namespace PELDEBEX.ServerCluster.License
             return obj2.Equals(obj1);
         }
 
-        public static bool operator !=(Object obj1, ClientFeature obj2)
+        public static bool operator !=(object obj1, ClientFeature obj2)
         {
             return !(obj1 == obj2);
         }
