@@ -134,10 +134,9 @@ namespace PELDEBEX.ServerCluster.License
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Reading ClientLicense here deserializes the XML, so hashing costs one parse and can
-            // write a log entry when the stored text cannot be read.
+            // The stored XML text is hashed, as Equals compares it, so equal records hash alike.
             return this.UserId.GetHashCode() ^
-                (this.ClientLicense == null ? 0 : this.ClientLicense.GetHashCode()) ^
+                (m_clientLicense == null ? 0 : m_clientLicense.GetHashCode()) ^
                 this.Id.GetHashCode() ^
                 this.Version.GetHashCode() ^
                 this.IsRemoved.GetHashCode() ^

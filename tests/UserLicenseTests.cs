@@ -42,5 +42,17 @@ namespace PELDEBEX.ServerCluster.License.Tests
             Assert.Null(cutOff.ClientLicense.SerialNumber);
             Assert.Empty(cutOff.ClientLicense.ClientFeatureTypes);
         }
+
+        [Fact]
+        public void EqualRecordsHashAlike()
+        {
+            Guid userId = Guid.NewGuid();
+            UserLicense first = new UserLicense { UserId = userId, ClientLicense = NewClientLicense() };
+            UserLicense second = new UserLicense { UserId = userId, ClientLicense = NewClientLicense() };
+
+            Assert.Equal(first, second);
+            Assert.Equal(first.GetHashCode(), second.GetHashCode());
+            Assert.Contains(second, new HashSet<UserLicense> { first });
+        }
     }
 }
