@@ -13,5 +13,12 @@ namespace PELDEBEX.ServerCluster.License.Tests
                 Helper.GetClientFeatureType(new List<ServerFeatureType> { ServerFeatureType.IndexServer }));
             Assert.Empty(Helper.GetClientFeatureType(new List<ServerFeatureType>()));
         }
+
+        [Fact]
+        public void DescriptionsComeFromTheAttributes()
+        {
+            Assert.Equal("Email Marketing", new ClientFeatureLong { Type = ClientFeatureType.BulkMail }.Description);
+            Assert.Equal("Telephony Recording Server", Helper.GetDescription(ServerFeatureType.AudioVisualServer));
+        }
     }
 }
