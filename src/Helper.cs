@@ -15,10 +15,10 @@ namespace PELDEBEX.ServerCluster.License
         /// </summary>
         public static ServerType GetServerType(ServerFeatureType serverFeatureType)
         {
-            CategoryAttribute[] clientFeatureTypeAttributes = (CategoryAttribute[])
+            CategoryAttribute[] serverFeatureTypeAttributes = (CategoryAttribute[])
                 typeof(ServerFeatureType).GetField(serverFeatureType.ToString()).GetCustomAttributes(typeof(CategoryAttribute), false);
 
-            return (ServerType)Enum.Parse(typeof(ServerType), clientFeatureTypeAttributes[0].Category);
+            return (ServerType)Enum.Parse(typeof(ServerType), serverFeatureTypeAttributes[0].Category);
         }
 
         /// <summary>
@@ -62,9 +62,9 @@ namespace PELDEBEX.ServerCluster.License
         /// <summary>
         /// Throws if the member has no Description attribute, since element zero is read directly.
         /// </summary>
-        private static string GetDescriptionCore(ICustomAttributeProvider clientFeatureType)
+        private static string GetDescriptionCore(ICustomAttributeProvider featureTypeField)
         {
-            return ((DescriptionAttribute[])clientFeatureType.GetCustomAttributes(typeof(DescriptionAttribute), false))[0].Description;
+            return ((DescriptionAttribute[])featureTypeField.GetCustomAttributes(typeof(DescriptionAttribute), false))[0].Description;
         }
     }
 }
