@@ -128,8 +128,7 @@ namespace PELDEBEX.ServerCluster.License
             if (obj.GetType() != this.GetType())
                 return false;
 
-            ServerFeature objFeature = (ServerFeature)obj;
-            return Equals(objFeature);
+            return Equals((ServerFeature)obj);
         }
 
         /// <summary>

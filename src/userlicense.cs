@@ -124,8 +124,7 @@ namespace PELDEBEX.ServerCluster.License
             if (obj.GetType() != this.GetType())
                 return false;
 
-            UserLicense objLicense = (UserLicense)obj;
-            return Equals(objLicense);
+            return Equals((UserLicense)obj);
         }
 
         /// <summary>
